@@ -5,6 +5,7 @@ using System.Collections.Generic;
 public class ButtonScene : MonoBehaviour
 {
     List<Transform> animations;
+    bool animating;
 	
    public string levelName;
    public bool isExitButton;
@@ -17,7 +18,7 @@ public class ButtonScene : MonoBehaviour
     void OnMouseOver()
     {
 
-        if (Input.GetMouseButtonDown(0))
+        if (Input.GetMouseButtonDown(0) && !animating)
         {
             if (!isExitButton)
             {
@@ -41,6 +42,7 @@ public class ButtonScene : MonoBehaviour
     IEnumerator Animate(Transform button, float scaleFactor, float time, string levelname)
     {
 
+        animating = true;
         audio.Play();
 
         if (loadInterstitialAds)
@@ -80,6 +82,7 @@ public class ButtonScene : MonoBehaviour
 
         // Restores the exact size, since the last frame leaves a small offset from the original.
         button.localScale = originalScale;
+        animating = false;
 
         // An empty name only pulses the button without loading a level.
         if (!levelName.Equals(""))

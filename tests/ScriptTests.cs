@@ -25,6 +25,9 @@ public class ScriptTests
 	{
 		Assert.True(Admob.bannerView.isVisible);
 		Assert.True(Admob.interstitial.IsLoaded());
+		var old = Admob.bannerView;
+		Admob.RequestBanner();
+		Assert.True(old.isDestroyed);
 		Admob.hideBanner();
 		Assert.False(Admob.bannerView.isVisible);
 		Admob.showBanner();
