@@ -66,15 +66,15 @@ public class ButtonScene : MonoBehaviour
         float rate = 1.0f / time;
         float t = 0.0f;
 
-        float i = 0.0f;
+        float angle = 0.0f;
 
         while (t < 1.0f)
         {
             t += Time.deltaTime * rate;
             // Scale rises and falls by up to scaleFactor; with 0.1 it peaks at 1.1x near the
             // middle of the 0.15 s pulse.
-            button.localScale = originalScale + originalScale * (scaleFactor * Mathf.Sin(Mathf.Deg2Rad * i));
-            i = 180 * t;
+            button.localScale = originalScale + originalScale * (scaleFactor * Mathf.Sin(Mathf.Deg2Rad * angle));
+            angle = 180 * t;
             yield return new WaitForEndOfFrame();
 
         }
