@@ -23,7 +23,7 @@ public class Admob : MonoBehaviour
 	{
 		//this is the code youd get from your admob unit
 		string adUnitId = "YOUR_BANNER_AD_UNIT_ID";
-		if (bannerView != null) bannerView.Destroy ();
+		if (bannerView != null) destroyBanner ();
 		// Create a standard banner at the bottom of the screen.
 		bannerView = new BannerView (adUnitId, AdSize.Banner, AdPosition.Bottom);
 		// Load the banner with the request.
